@@ -25,10 +25,11 @@ namespace ConsoleApplication1
                     throw new ArgumentNullException();
                 string[] words = strText.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                 StringBuilder sbText = new StringBuilder();
+                bool blnFits = true;
                 // Where runs lazily, so each word is measured against the text built so far,
-                // trailing spaces included. A word that does not fit is skipped, but later shorter
-                // ones may still fit: limit 10 gives "this is to".
-                foreach (string word in words.Where(word => sbText.ToString().Length + word.Length <= intLength))
+                // trailing spaces included. From the first word that does not fit on, none is
+                // taken: limit 10 gives "this is".
+                foreach (string word in words.Where(word => blnFits &= sbText.ToString().Length + word.Length <= intLength))
                     sbText.Append(word + " ");
 
                 // The ellipsis is added even when nothing fit and is not counted in the limit.

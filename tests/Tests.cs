@@ -12,12 +12,12 @@ public class Tests
         Console.SetOut(output);
         Console.SetIn(new StringReader("\n"));
         typeof(ExtensionMethods).Assembly.EntryPoint.Invoke(null, new object[] { new string[0] });
-        Assert.Equal("this is to...", output.ToString().Trim());
+        Assert.Equal("this is...", output.ToString().Trim());
     }
 
     [Fact]
-    public void SkipsWordThatDoesNotFit() =>
-        Assert.Equal("one three...", "one seventeen three".TruncateWithoutChopping(9));
+    public void StopsAtFirstWordThatDoesNotFit() =>
+        Assert.Equal("one...", "one seventeen three".TruncateWithoutChopping(9));
 
     [Fact]
     public void EmptyTextThrows() =>
